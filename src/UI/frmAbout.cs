@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Gartatia.Hardness.Model;
 using Gartatia.Util.Logger;
-using DevExpress.XtraTreeList.Nodes;
 using System.IO;
 using System.CodeDom.Compiler;
 using Microsoft.CSharp;

@@ -1,18 +1,14 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraLayout;
 using DevExpress.XtraVerticalGrid;
 using System.ComponentModel;
 using Gartatia.Hardness.Model;
 using Gartatia.Hardness.BLL;
-using DevExpress.XtraCharts;
 using Gartatia.Hardness.Util;
 using Gartatia.Util.Logger;
 
