@@ -10,6 +10,8 @@ namespace Gartatia.Hardness
     public class WaiterHelper: IDisposable
     {
         Thread _WaitThread;
+        frmWaiting _Form;
+        ManualResetEvent _Shown = new ManualResetEvent(false);
       
         public WaiterHelper()
         {
@@ -22,9 +24,14 @@ namespace Gartatia.Hardness
             _WaitThread.Start();            
         }
 
+        /// <summary>
+        /// Closes the form on its own thread once it shows, which ends ShowDialog and the thread;
+        /// Mono's forms do not survive a Thread.Abort inside ShowDialog.
+        /// </summary>
         void StopWariting()
         {            
-            _WaitThread.Abort();
+            _Shown.WaitOne();
+            _Form.BeginInvoke(new System.Windows.Forms.MethodInvoker(_Form.Close));
         }
 
         /// <summary>
@@ -33,8 +40,9 @@ namespace Gartatia.Hardness
         /// </summary>
         void ShowWaitingForm()
         {
-            frmWaiting form = new frmWaiting();
-            form.ShowDialog();
+            _Form = new frmWaiting();
+            _Form.Shown += delegate { _Shown.Set(); };
+            _Form.ShowDialog();
         }
 
 

@@ -123,7 +123,7 @@ namespace Gartatia.Hardness.BLL
                 }
                 catch (Exception ex)
                 {
-                    if (port.IsOpen)
+                    if (port.IsOpen && !(ex is ThreadAbortException))
                         Logger.Log.Write(Severity.Error, ex.ToString());
                     return;
                 }

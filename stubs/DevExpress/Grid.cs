@@ -117,6 +117,13 @@ namespace DevExpress.XtraGrid
         {
             Source = new SyncSource(this);
             Grid.DataError += (s, e) => { e.ThrowException = false; e.Cancel = true; };
+            // Mono leaves the current row where it was when a row header is clicked.
+            Grid.MouseUp += (s, e) =>
+            {
+                var hit = Grid.HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.RowHeader && ModifierKeys == Keys.None && Grid.CurrentCell?.RowIndex != hit.RowIndex)
+                    Grid.CurrentCell = Grid.Rows[hit.RowIndex].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+            };
             Controls.Add(Grid);
             ViewCollection = new ViewCollection(this);
             EmbeddedNavigator = new GridControlNavigator(ApplyNavigator);
