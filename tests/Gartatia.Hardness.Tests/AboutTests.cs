@@ -1,4 +1,4 @@
-using System.Windows.Forms;
+using System.Reflection;
 using Gartatia.Hardness.Model;
 using Gartatia.Hardness.UI;
 using Xunit;
@@ -16,7 +16,9 @@ namespace Gartatia.Hardness.Tests
                 form.Show();
                 Assert.Equal(new[] { "", "" }, new[] { form.lblCopyRight.Text, form.lblWebSite.Text });
                 Assert.False(form.lblReleate.Visible);
-                Assert.Equal(Application.ProductVersion, form.lblVersion.Text);
+                // The program's own product version: Mono takes Application.ProductVersion from the calling assembly.
+                string version = typeof(frmAbout).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion;
+                Assert.Equal(version, form.lblVersion.Text);
             }
         }
     }
