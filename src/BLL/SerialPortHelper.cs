@@ -18,6 +18,7 @@ namespace Gartatia.Hardness.BLL
         private static readonly SerialPortHelper _Instance = new SerialPortHelper();
         private readonly object _Lock = new object();
         private SerialPort _Port;
+        private Thread _Reader;
         private string _Answer;
         private bool _Waiting;
         private OnlinePrintDataReceivedEventHandler _OnlinePrintDataReceived;
@@ -64,15 +65,19 @@ namespace Gartatia.Hardness.BLL
             port.ReadTimeout = 200;
             port.Open();
             this._Port = port;
-            Thread reader = new Thread(() => this.Read(port));
-            reader.IsBackground = true;
-            reader.Start();
+            this._Reader = new Thread(() => this.Read(port));
+            this._Reader.IsBackground = true;
+            this._Reader.Start();
         }
 
         public void Close()
         {
             if (this._Port != null)
+            {
                 this._Port.Close();
+                // Its reader must end first: a port opened next may get the same file descriptor.
+                this._Reader.Join();
+            }
             this._Port = null;
         }
 
