@@ -301,7 +301,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridOptionsView
     {
-        bool autoWidth, even, odd;
+        bool autoWidth = true, even, odd;
         NewItemRowPosition newRow;
         internal Action Changed;
         public bool ColumnAutoWidth { get { return autoWidth; } set { autoWidth = value; Changed?.Invoke(); } }
