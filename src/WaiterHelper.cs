@@ -43,6 +43,7 @@ namespace Gartatia.Hardness
             _Form = new frmWaiting();
             _Form.Shown += delegate { _Shown.Set(); };
             _Form.ShowDialog();
+            _Form.Dispose();
         }
 
 

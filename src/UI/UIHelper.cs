@@ -219,7 +219,7 @@ namespace Gartatia.Hardness.UI
                 foreach (int index in selectedRows)
                 {
                     gridView.SetRowCellValue(index, gridColumn, value);
-                    gridView.RefreshRow(gridView.FocusedRowHandle);
+                    gridView.RefreshRow(index);
                 }
             }
         }

@@ -36,7 +36,9 @@ namespace Gartatia.Hardness.UI
 					this.lblReleate.Visible = false;
 				}
 				this.ShowVersion();
-				this.ShadowForm();
+				// The fade runs once the form is on screen, from clear.
+				this.Opacity = 0;
+				this.Shown += delegate { this.ShadowForm(); };
 			}
 			catch (Exception ex)
 			{

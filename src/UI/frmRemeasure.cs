@@ -8,6 +8,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraVerticalGrid;
 using System.ComponentModel;
 using System.Collections.Generic;
+using System.Linq;
 using Gartatia.Hardness.Model;
 using Gartatia.Hardness.BLL;
 using Gartatia.Util.Logger;
@@ -63,14 +64,20 @@ namespace Gartatia.Hardness.UI
 		{
 			try
 			{
+				// A reading that arrives on another thread is added on the form's own thread.
+				if (this.InvokeRequired)
+				{
+					this.BeginInvoke(new SerialPortHelper.OnlinePrintDataReceivedEventHandler(_port_OnlinePrintDataReceived), receiveData);
+					return;
+				}
 				BindingList<MeasureHistory> bindingList = this.gcMeasures.DataSource as BindingList<MeasureHistory>;
 				MeasureHistory history = new MeasureHistory();
 				OnlineMeasure onlineMeasure = OnlineMeasureFactory.CreateInstrument();
 				// Parse returns the parsed instance, so the result replaces the factory object.
 				onlineMeasure = onlineMeasure.Parse(receiveData);
 
-				// The id is the row count plus one, so with 3 rows the new reading gets id 4.
-				history.MeasureHistoryId = bindingList.Count + 1;
+				// The id is the highest id plus one, so with ids 1 and 3 the new reading gets id 4.
+				history.MeasureHistoryId = bindingList.Select(h => h.MeasureHistoryId).DefaultIfEmpty().Max() + 1;
 				history.MeasureTime = onlineMeasure.ParsedMeasureTime;
 				history.Value = onlineMeasure.ParsedValue;
 				bindingList.Add(history);

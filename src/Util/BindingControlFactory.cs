@@ -80,6 +80,7 @@ namespace Gartatia.Hardness.Util {
         public static RepositoryItemLookUpEdit CreateBindingLookupTable(VGridControl vGridControl, EditorRow gridRow, LookupTableKeys tableKey) {
             string key = tableKey.ToString();
             if (_cachedLookup.ContainsKey(key)) {
+                gridRow.Properties.RowEdit = _cachedLookup[key];
                 return _cachedLookup[key];
             }
             RepositoryItemLookUpEdit val = CreateBindingLookup<LookupTableItem>(vGridControl, gridRow, GetTranslatedLookupItems(tableKey), "ItemValue", "ItemKey");
@@ -89,6 +90,7 @@ namespace Gartatia.Hardness.Util {
         public static RepositoryItemLookUpEdit CreateBindingLookupTable(VGridControl vGridControl, BaseRow gridRow, LookupTableKeys tableKey) {
             string key = tableKey.ToString();
             if (_cachedLookup.ContainsKey(key)) {
+                gridRow.Properties.RowEdit = _cachedLookup[key];
                 return _cachedLookup[key];
             }
             RepositoryItemLookUpEdit val = CreateBindingLookup<LookupTableItem>(vGridControl, gridRow, GetTranslatedLookupItems(tableKey), "ItemValue", "ItemKey");
@@ -114,12 +116,12 @@ namespace Gartatia.Hardness.Util {
 					break;
 			}
 			
-			// ItemValue is overwritten on the listed items themselves, and the same list is
-			// returned, so the localized text replaces what the item held before.
+			// The localized text goes into new items, so the shared lists keep their own text.
+			List<LookupTableItem> translated = new List<LookupTableItem>();
 			foreach (LookupTableItem item in list) {
-				item.ItemValue=UIHelper.LoclalizeString(item.ItemValue);
+				translated.Add(new LookupTableItem() { ItemKey = item.ItemKey, ItemValue = UIHelper.LoclalizeString(item.ItemValue) });
 			}
-			return list;
+			return translated;
 		}
         public static void BindingLookup<T>(DevExpress.XtraEditors.LookUpEdit lookupEdit,List<T> dataSource, string displayMember, string valueMember) {
             lookupEdit.Properties.DataSource = dataSource;

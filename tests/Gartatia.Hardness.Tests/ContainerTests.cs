@@ -3,6 +3,8 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraVerticalGrid;
+using DevExpress.XtraVerticalGrid.Rows;
 using Gartatia.Hardness.Model;
 using Gartatia.Hardness.UI;
 using Gartatia.Hardness.Util;
@@ -73,6 +75,21 @@ namespace Gartatia.Hardness.Tests
                 {
                     BindingControlFactory.RefreshCachedData = false;
                 }
+            }
+        }
+
+        [Fact]
+        public void CachedLookupEditorIsSetOnEachVerticalGridRowThatAsksForIt()
+        {
+            using (VGridControl vGrid = new VGridControl())
+            {
+                EditorRow first = new EditorRow() { Name = "rowFirst" }, second = new EditorRow() { Name = "rowSecond" };
+                BaseRow third = new BaseRow() { Name = "rowThird" };
+                RepositoryItemLookUpEdit editor = BindingControlFactory.CreateBindingLookupTable(vGrid, first, LookupTableKeys.Materials);
+                BindingControlFactory.CreateBindingLookupTable(vGrid, second, LookupTableKeys.Materials);
+                BindingControlFactory.CreateBindingLookupTable(vGrid, third, LookupTableKeys.Materials);
+                Assert.Same(editor, second.Properties.RowEdit);
+                Assert.Same(editor, third.Properties.RowEdit);
             }
         }
 

@@ -31,6 +31,13 @@ namespace Gartatia.Hardness.Tests
                 Assert.True(StandIn.PumpUntil(() => rows.Count == 2));
                 Assert.Equal(2, rows[1].MeasureHistoryId);
                 Assert.Equal(345, rows[1].Value);
+
+                // With row 1 deleted, the next reading still takes an id of its own.
+                form.gvMeasures.FocusedRowHandle = 0;
+                form.gvMeasures.DeleteSelectedRows();
+                StandIn.Print(346);
+                Assert.True(StandIn.PumpUntil(() => rows.Count == 2));
+                Assert.Equal(new[] { 2, 3 }, new[] { rows[0].MeasureHistoryId, rows[1].MeasureHistoryId });
             }
         }
 
