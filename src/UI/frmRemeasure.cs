@@ -152,7 +152,7 @@ namespace Gartatia.Hardness.UI
 		
 		private void Localize()
 		{
-			UIHelper.Localize((Form)this);
+			UIHelper.Localize(this);
 			UIHelper.Localize(this.gvMeasures, this.Name);
 		}
 
